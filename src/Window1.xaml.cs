@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using Telerik.Windows.Data;
 
 namespace Ticket212220_CreateGridColumnsOnTheFly
 {
